@@ -48,9 +48,9 @@ namespace VBTablet
 			{
 				enabled = value;
 				if (value && hCtx != IntPtr.Zero)
-					tablet.Play(this);
+					tablet.Pen.Play(this);
 				else
-					tablet.StopPlay();
+					tablet.Pen.Stop();
 			}
 		}
 

@@ -34,16 +34,16 @@ namespace VBTablet
 		public readonly Extension Extension = new Extension();
 		public readonly Status Status;
 		/// <summary>The selected context; the default one until SelectContext names another.</summary>
-		public Context Context;
+		public Context Context { get; private set; }
 		// The default context first, then the ones added by name.
 		internal readonly List<Context> Contexts = new List<Context>();
 		private int lastHandle;
-		private readonly Pen pen;
+		internal readonly Pen Pen;
 
 		public Tablet()
 		{
 			Status = new Status(this);
-			pen = new Pen(this);
+			Pen = new Pen(this);
 			Context = new Context(this, "");
 			Context.Options.IsSystemCtx = true;
 			Context.OutputExtentX = Screen.PrimaryScreen.Bounds.Width;
@@ -72,7 +72,7 @@ namespace VBTablet
 					if (ContextOpened != null)
 						ContextOpened(ref status, ref handle, ref name);
 				} else {
-					pen.Stop();
+					Pen.Stop();
 					status = Context.StatusFlags;
 					handle = Context.hCtx;
 					Context.hCtx = IntPtr.Zero;
@@ -106,16 +106,6 @@ namespace VBTablet
 			Context = Contexts[0];
 		}
 
-		internal void Play(Context context)
-		{
-			pen.Play(context);
-		}
-
-		internal void StopPlay()
-		{
-			pen.Stop();
-		}
-
 		internal void RaiseUpdated(Context context)
 		{
 			int status = context.StatusFlags;
@@ -132,7 +122,7 @@ namespace VBTablet
 			string name = context.Name;
 			if (ContextRepositioned != null)
 				ContextRepositioned(ref onTop, ref handle, ref name);
-			if (pen.InProximity)
+			if (Pen.InProximity)
 				RaiseProximity(context, context.OnTop, false);
 		}
 
