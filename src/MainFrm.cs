@@ -470,8 +470,8 @@ namespace DigitizerInterface
 				lblYaw.Text = Convert.ToString(Yaw);
 			}
 
-			// A new Pen is made for every packet. Its colour is replaced below whenever the
-			// pressure is above zero.
+			// A new Pen is made for every packet and disposed of at its end. Its colour is
+			// replaced below whenever the pressure is above zero.
 			Pen pen = new Pen(Color.Red, 1f);
 			if (Pressure > 0)
 			{
@@ -510,14 +510,16 @@ namespace DigitizerInterface
 				
 				// Draw the line
 				try{
-					var g = picDraw.CreateGraphics();
-					// Y is flipped against the box height so that tablet Y, which grows upward,
-					// draws upward on screen. Only the previous point's Y gets the extra +1.
-					g.DrawLine(pen, X, (picDraw.Height - Y), Xold, (picDraw.Height - Yold + 1));
+					using (var g = picDraw.CreateGraphics()){
+						// Y is flipped against the box height so that tablet Y, which grows upward,
+						// draws upward on screen. Only the previous point's Y gets the extra +1.
+						g.DrawLine(pen, X, (picDraw.Height - Y), Xold, (picDraw.Height - Yold + 1));
+					}
 				} catch (Exception Ex){
 					MessageBox.Show(Ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			}
+			pen.Dispose();
 			// The previous point is stored on every packet, including those with zero pressure.
 			// This way a new stroke starts from where the pen touched down and is not joined to
 			// the end of the last stroke.
