@@ -105,8 +105,9 @@ namespace DigitizerInterface
 
 		/// <summary>
 		/// Creates the tablet object and sizes the bars from the default context. It also wires the
-		/// tablet events to their handlers. If anything fails here, only a message is shown, and
-		/// Digitizer may be left null or partly set up.
+		/// tablet events to their handlers. If anything fails here, a message is shown, and
+		/// Digitizer may be left null or partly set up; while it is null, Connect and the slider
+		/// are disabled.
 		/// </summary>
 		private void MainFrm_Load(System.Object sender, System.EventArgs e)
 		{
@@ -135,18 +136,20 @@ namespace DigitizerInterface
 				Digitizer.PacketArrival +=new VBTablet.Tablet.PacketArrivalEventHandler(PacketArrival);
 			} catch (Exception Ex){
 				MessageBox.Show(Ex.Message + ". Please Connect the Digitizer Device First !!");
+				Connect.Enabled = Digitizer != null;
+				sldGranularity.Enabled = Digitizer != null;
 			}
 		}
 		
 		/// <summary>
 		/// When the form gains focus, the open context is brought to the top. When it loses focus,
 		/// the context is pushed down, as explained in the Deactivated handler. Both do nothing
-		/// until a context handle exists.
+		/// without a tablet object, or until a context handle exists.
 		/// </summary>
 		private void MainFrm_Activated(object Sender, System.EventArgs e)
 		{
 			bool bSuccess;
-			if(Digitizer.Context.hCtx != IntPtr.Zero){
+			if(Digitizer != null && Digitizer.Context.hCtx != IntPtr.Zero){
 				bool x = true;
 				bSuccess = Digitizer.Context.Reposition(ref x);
 			}
@@ -164,7 +167,7 @@ namespace DigitizerInterface
 			// - Our app is built for WT_PACKETS and
 			//   packets are inhibited by
 			//   focus shift or other areas.
-			if(Digitizer.Context.hCtx != IntPtr.Zero){
+			if(Digitizer != null && Digitizer.Context.hCtx != IntPtr.Zero){
 				bool x = false;
 				bSuccess = Digitizer.Context.Reposition(ref x);
 			}

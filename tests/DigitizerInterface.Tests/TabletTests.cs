@@ -115,6 +115,10 @@ namespace DigitizerInterface.Tests
 				d.Raise(d.Form, "OnActivated");
 				d.Raise(d.Form, "OnDeactivate");
 				Assert.Equal(new[] { "Context ContextName = FirstContext repositioned - ontop = 1", "Context ContextName = FirstContext repositioned - ontop = 0" }, d.Lines.Where(l => l.Contains("repositioned")));
+				// A tablet object that failed to load leaves Digitizer null: focus changes then do nothing.
+				d.Form.Digitizer = null;
+				d.Raise(d.Form, "OnActivated");
+				d.Raise(d.Form, "OnDeactivate");
 			}
 		}
 
