@@ -213,7 +213,7 @@ namespace DigitizerInterface
 			lblDeviceY.Text = "Y capabilities (Min, Max, Resolution, Units): " + Convert.ToString(Digitizer.Device.Y.get_Min(true)) + ", " + Convert.ToString(Digitizer.Device.Y.get_Max(true)) + " ,"  + Convert.ToString(Digitizer.Device.Y.Resolution) + " ," + Digitizer.Device.Y.Units;
 			lblDeviceZ.Text = "Z capabilities (Min, Max, Resolution, Units): " + Convert.ToString(Digitizer.Device.Z.get_Min(true)) + ", " + Convert.ToString(Digitizer.Device.Z.get_Max(true)) + " ," + Convert.ToString(Digitizer.Device.Z.Resolution) + " ,"+ Digitizer.Device.Z.Units;
 			lblDeviceAzimuth.Text = "Azimuth capabilities (Min, Max, Resolution, Units): " + Convert.ToString(Digitizer.Device.Azimuth.get_Min(true)) + ", " + Convert.ToString(Digitizer.Device.Azimuth.get_Max(true)) + " ," + Convert.ToString(Digitizer.Device.Azimuth.Resolution) + " ,"+ Digitizer.Device.Azimuth.Units;
-			lblDevName.Text = " Device Name : " + Digitizer.Device.GetType();
+			lblDevName.Text = " Device Name : " + Digitizer.Device.Name;
 			// Status Properties
 			lblStatusContexts.Text = "Number of Contexts open : " + Convert.ToString(Digitizer.Status.OpenContexts);
 			lblStatusSysContexts.Text = "Number of System Contexts open : "+ Convert.ToString(Digitizer.Status.OpenSysContexts);

@@ -6,6 +6,7 @@ namespace VBTablet
 {
 	public class Device
 	{
+		public readonly string Name = "Pen tablet";
 		public readonly int MaxPktRate = 200;
 		public readonly string PnPID = "TAB0001";
 		public readonly Margins Margins = new Margins();
