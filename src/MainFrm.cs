@@ -116,6 +116,7 @@ namespace DigitizerInterface
 				Digitizer = new VBTablet.Tablet();
 				// Set the default Rate (fairly fast)
 				sldGranularity.Value = 2;
+				sldGranularity_Scroll(sldGranularity, EventArgs.Empty);
 				// With this set to false, a device that cannot be reached is not treated as an
 				// error by the tablet object.
 				Digitizer.UnavailableIsError = false;

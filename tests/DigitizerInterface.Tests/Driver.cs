@@ -46,11 +46,14 @@ namespace DigitizerInterface.Tests
 		}
 
 		/// <summary>
-		/// Enables the connected tablet (again) with these pen items, and pumps the form's
-		/// messages until the condition holds.
+		/// Enables the connected tablet (again) with these pen items, every packet passed on, and
+		/// pumps the form's messages until the condition holds.
 		/// </summary>
 		public void Play(Func<bool> until, params string[] items)
 		{
+			TrackBar slider = Find<TrackBar>("sldGranularity");
+			slider.Value = 1;
+			Raise(slider, "OnScroll");
 			File.WriteAllLines(penFile, items);
 			Environment.SetEnvironmentVariable("VBTABLET_PACKETS", penFile);
 			if (Find<Button>("Disable").Enabled)
