@@ -597,7 +597,7 @@ namespace DigitizerInterface
 			picDraw.Refresh();
 		}
 
-        #region Dispose)
+        #region Dispose
 
 		protected override void Dispose(bool disposing)
 		{
