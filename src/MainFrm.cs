@@ -149,17 +149,14 @@ namespace DigitizerInterface
 		/// </summary>
 		private void MainFrm_Activated(object Sender, System.EventArgs e)
 		{
-			bool bSuccess;
 			if(Digitizer != null && Digitizer.Context.hCtx != IntPtr.Zero){
 				bool x = true;
-				bSuccess = Digitizer.Context.Reposition(ref x);
+				Digitizer.Context.Reposition(ref x);
 			}
 		}
 		
 		private void MainFrm_Deactivated(object Sender, System.EventArgs e)
 		{
-			bool bSuccess;
-			
 			// Pen up - handles 2 possibilities:
 			// - Our app is built for WT_PROXIMITY and
 			//   the Proximity messages don't have a chance
@@ -170,7 +167,7 @@ namespace DigitizerInterface
 			//   focus shift or other areas.
 			if(Digitizer != null && Digitizer.Context.hCtx != IntPtr.Zero){
 				bool x = false;
-				bSuccess = Digitizer.Context.Reposition(ref x);
+				Digitizer.Context.Reposition(ref x);
 			}
 		}
 		
@@ -182,7 +179,6 @@ namespace DigitizerInterface
 		private void cmdConnect_Click(System.Object sender, System.EventArgs e)
 		{
 			// Connect to tablet device.
-			IntPtr UI = IntPtr.Zero;
 			bool Available = false;
 			string ContextName = "FirstContext";
 			Connect.Enabled = false;
@@ -190,10 +186,9 @@ namespace DigitizerInterface
 			Enable.Enabled = true;
 			Disable.Enabled = false;
 			chkDigitise.Enabled = true;
-			UI = this.Handle;
 			// The window handle has to be given before AddContext, so the context is bound to this
 			// form.
-			Digitizer.hWnd = UI;
+			Digitizer.hWnd = this.Handle;
 			Digitizer.AddContext(ContextName, ref Available);
 			Digitizer.SelectContext(ref ContextName);
 			Digitizer.Connected = true;
