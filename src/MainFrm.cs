@@ -339,13 +339,13 @@ namespace DigitizerInterface
 		/// </summary>
 		private void chkDigitise_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
-			long x, y;
+			int x, y;
 			if(!chkDigitise.Checked){
 				Digitizer.Context.Options.IsSystemCtx = true;
 				x = Screen.PrimaryScreen.Bounds.Width;
 				y = Screen.PrimaryScreen.Bounds.Height;
-				Digitizer.Context.OutputExtentX = (int)x;
-				Digitizer.Context.OutputExtentY = (int)y;
+				Digitizer.Context.OutputExtentX = x;
+				Digitizer.Context.OutputExtentY = y;
 				// Update applies the new extents and the IsSystemCtx option. The bar maxima are
 				// read back only after this call.
 				Digitizer.Context.Update();
@@ -355,8 +355,8 @@ namespace DigitizerInterface
 				x = picDraw.Width;
 				y = picDraw.Height;
 				Digitizer.Context.Options.IsSystemCtx  = false;
-				Digitizer.Context.OutputExtentX = (int)x;
-				Digitizer.Context.OutputExtentY = (int)y;
+				Digitizer.Context.OutputExtentX = x;
+				Digitizer.Context.OutputExtentY = y;
 				Digitizer.Context.Update();
 				prgX.Maximum = picDraw.Width;
 				prgY.Maximum = picDraw.Height;
@@ -515,7 +515,7 @@ namespace DigitizerInterface
 						g.DrawLine(pen, X, (picDraw.Height - Y), Xold, (picDraw.Height - Yold + 1));
 					}
 				} catch (Exception Ex){
-					MessageBox.Show(Ex.Message.ToString(), "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+					MessageBox.Show(Ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				}
 			}
 			pen.Dispose();
