@@ -95,7 +95,7 @@ namespace DigitizerInterface
 		public System.Windows.Forms.Label label10;
 		public System.Windows.Forms.Label label11;
 		private System.Windows.Forms.GroupBox groupBox3;
-		private System.Windows.Forms.Button BurttonClear;
+		private System.Windows.Forms.Button ButtonClear;
 		#endregion
 		private System.ComponentModel.IContainer components = null;
 		public MainFrm(): base()
@@ -587,7 +587,7 @@ namespace DigitizerInterface
 		/// Refresh repaints the box from its background. Lines drawn with CreateGraphics are not
 		/// kept, so this clears them.
 		/// </summary>
-		private void BurttonClear_Click(object sender, EventArgs e)
+		private void ButtonClear_Click(object sender, EventArgs e)
 		{
 			picDraw.Refresh();
 		}
@@ -686,7 +686,7 @@ namespace DigitizerInterface
 			this.label10 = new System.Windows.Forms.Label();
 			this.label11 = new System.Windows.Forms.Label();
 			this.groupBox3 = new System.Windows.Forms.GroupBox();
-			this.BurttonClear = new System.Windows.Forms.Button();
+			this.ButtonClear = new System.Windows.Forms.Button();
 			this.frmStatus.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)(this.sldGranularity)).BeginInit();
 			this.groupBox1.SuspendLayout();
@@ -1690,22 +1690,22 @@ namespace DigitizerInterface
 			this.groupBox3.TabStop = false;
 			this.groupBox3.Text = "% Pressure";
 			// 
-			// BurttonClear
+			// ButtonClear
 			// 
-			this.BurttonClear.Location = new System.Drawing.Point(539, 217);
-			this.BurttonClear.Name = "BurttonClear";
-			this.BurttonClear.Size = new System.Drawing.Size(59, 25);
-			this.BurttonClear.TabIndex = 158;
-			this.BurttonClear.Text = "Clear";
-			this.BurttonClear.UseVisualStyleBackColor = true;
-			this.BurttonClear.Click += new System.EventHandler(this.BurttonClear_Click);
+			this.ButtonClear.Location = new System.Drawing.Point(539, 217);
+			this.ButtonClear.Name = "ButtonClear";
+			this.ButtonClear.Size = new System.Drawing.Size(59, 25);
+			this.ButtonClear.TabIndex = 158;
+			this.ButtonClear.Text = "Clear";
+			this.ButtonClear.UseVisualStyleBackColor = true;
+			this.ButtonClear.Click += new System.EventHandler(this.ButtonClear_Click);
 			// 
 			// MainFrm
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(669, 656);
-			this.Controls.Add(this.BurttonClear);
+			this.Controls.Add(this.ButtonClear);
 			this.Controls.Add(this.groupBox3);
 			this.Controls.Add(this.groupBox2);
 			this.Controls.Add(this.label1);
